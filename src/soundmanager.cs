@@ -1,0 +1,72 @@
+using UnityEngine;
+using UnityEngine.UI;
+/// <summary>
+/// Music toggle button; the "music" preference holds 0 for on and 1 for off, and other scripts read
+/// the same key to decide whether to play sounds.
+/// </summary>
+public class soundmanager : MonoBehaviour {
+	AudioClip clip1;
+	int clickNum=0;
+
+	public Button btnImgMusic;
+	public Sprite onMusic;
+	public Sprite offMusic;
+
+
+
+
+	// Use this for initialization
+	void Start () {
+
+		// A missing key reads as 0, so music starts on by default; writing it back makes the key
+		// exist.
+		clickNum = PlayerPrefs.GetInt("music");
+		PlayerPrefs.SetInt("music",clickNum);
+		Debug.Log (""+clickNum);
+
+		if (clickNum == 0) {
+			gameObject.GetComponent<Image> ().sprite = onMusic;
+			gameObject.GetComponent<AudioSource>().Play();
+		} else {
+			gameObject.GetComponent<Image> ().sprite = offMusic;
+			gameObject.GetComponent<AudioSource>().Stop();
+		}
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	}
+
+	public void btnMusic()
+	{
+	
+		// Cycles 0 -> 1 -> 0, so the value stays in {0, 1}.
+		clickNum++;
+		if(clickNum==2)
+		{
+			clickNum=0;
+
+		}
+		Debug.Log (clickNum);
+		if (clickNum == 0) {
+			Debug.Log ("play"+clickNum);
+			gameObject.GetComponent<Image> ().sprite = onMusic;
+			AudioSource x= gameObject.GetComponent<AudioSource>();
+			x.Play();
+
+		} 
+		if (clickNum == 1) {
+			Debug.Log ("close"+clickNum);
+			gameObject.GetComponent<Image> ().sprite = offMusic;
+			AudioSource x= gameObject.GetComponent<AudioSource>();
+			x.Stop();
+
+			}
+		// Saved on every press so later scenes pick up the new state in their Start.
+		PlayerPrefs.SetInt("music",clickNum);
+		int y = PlayerPrefs.GetInt ("music");
+		Debug.Log ("simpan "+y);
+
+	}
+}
