@@ -647,7 +647,7 @@ public class pertanyaan : MonoBehaviour {
 			break;
 		case 206:
 			soal = "anggota tubuh mana yang bisanya sering digosok";
-			jawaban= new string[]{"tangan","gigi","punggung","wajah","kaki","muka"};
+			jawaban= new string[]{"tangan","gigi","punggung","wajah","kaki"};
 			nilai= new int[]{27,25,19,9,3};
 			alternatif = new string[]{};
 			break;
@@ -829,7 +829,7 @@ public class pertanyaan : MonoBehaviour {
 		case 234:
 			soal = "Apa makanan ringan yang biasanya dimakan anak2?";
 			jawaban= new string[]{"es","makroni",
-				"agar-agar","cokelat","permen","chiki"};
+				"agar-agar","cokelat","permen"};
 			nilai= new int[]{32,21,18,16,13};
 			break;
 		case 235:
@@ -1761,7 +1761,7 @@ public class pertanyaan : MonoBehaviour {
 		if (!string.IsNullOrEmpty (myText) && myText.Length > lastText.Length) {
 			// Prefix match against the whole round's word list, not only the current question's
 			// answers. The list has repeated words, so one word can be counted more than once.
-			List<string> matchingWords = words.FindAll (w => w.StartsWith (myText));
+			List<string> matchingWords = words.FindAll (w => w.ToUpper().StartsWith (myText));
 			if (matchingWords.Count > 0) {
 				// One to three matches fill the hint slots in list order, and unused slots are
 				// blanked.

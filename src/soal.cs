@@ -75,6 +75,16 @@ public class soal : MonoBehaviour {
 		PlayerPrefs.SetInt("skorPrefs",0);
 	}
 
+	public void lanjutBabak()
+	{
+		Application.LoadLevel ("babak" + (idBabak + 1) + "indonesia");
+	}
+
+	public void babakBonus()
+	{
+		Application.LoadLevel ("bonusindonesia");
+	}
+
 	public void pnlSimpanSkorOpen ()
 	{
 		pnlSimpanSkor.SetActive (true);
