@@ -32,8 +32,7 @@ namespace UnityEngine
 		// Forgets the scene, prefabs, prefs and time: a fresh start of the player.
 		public static void Reset()
 		{
-			foreach (GameObject go in objects) go.destroyed = true;
-			objects = new List<GameObject>();
+			foreach (GameObject go in objects.ToArray()) MarkDestroyed(go);
 			coroutines = new List<Coroutine>();
 			scenes.Clear(); prefabs.Clear(); events.Clear(); toDestroy.Clear();
 			pendingScene = null; pendingKey = null; keyDown = null;
@@ -66,8 +65,7 @@ namespace UnityEngine
 				Out.WriteLine("No scene named '" + name + "'; staying in '" + SceneName + "'");
 				return false;
 			}
-			foreach (GameObject go in objects) go.destroyed = true;
-			objects = new List<GameObject>();
+			foreach (GameObject go in objects.ToArray()) MarkDestroyed(go);
 			coroutines = new List<Coroutine>();
 			events.Clear(); toDestroy.Clear();
 			SceneName = name;
