@@ -91,9 +91,6 @@ public class BonusTests : Game
 		Assert.Contains("txtJdlSimpanSkor: ISI NAMA ANDA", Run("show"));
 		Run("send GameSoal pnlSimpanSkorClose");
 		Assert.False(Active("pnlSimpanSkor"));
-		PlayerPrefs.SetInt("ulangStatusPrefs", 1);
-		Run("send GameSoal keluar_app");
-		Assert.Equal(0, PlayerPrefs.GetInt("ulangStatusPrefs", -1));
-		Assert.True(Host.QuitRequested);
+		AssertQuitResetsReplayFlag("send GameSoal keluar_app");
 	}
 }

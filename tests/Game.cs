@@ -32,4 +32,12 @@ public abstract class Game
 	protected static System.Collections.Generic.List<string> Triggers(string name) => Obj(name).GetComponent<Animator>().triggers;
 	protected static bool Playing(string name) => Obj(name).GetComponent<AudioSource>().isPlaying;
 	protected static bool Active(string name) => Obj(name).activeInHierarchy;
+	// keluar_app of any scene: the replay flag back to 0, then quit.
+	protected void AssertQuitResetsReplayFlag(string send)
+	{
+		PlayerPrefs.SetInt("ulangStatusPrefs", 1);
+		Run(send);
+		Assert.Equal(0, PlayerPrefs.GetInt("ulangStatusPrefs", -1));
+		Assert.True(Host.QuitRequested);
+	}
 }

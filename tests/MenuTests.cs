@@ -27,10 +27,7 @@ public class MenuTests : Game
 	[Fact]
 	public void ExitResetsReplayFlagAndQuits()
 	{
-		PlayerPrefs.SetInt("ulangStatusPrefs", 1);
-		Run("send menu keluar_app");
-		Assert.Equal(0, PlayerPrefs.GetInt("ulangStatusPrefs", -1));
-		Assert.True(Host.QuitRequested);
+		AssertQuitResetsReplayFlag("send menu keluar_app");
 	}
 
 	[Fact]

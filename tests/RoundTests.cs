@@ -172,10 +172,7 @@ public class RoundTests : Game
 		Assert.True(Active("pnlSimpanSkor"));
 		Run("send Soal pnlSimpanSkorClose");
 		Assert.False(Active("pnlSimpanSkor"));
-		PlayerPrefs.SetInt("ulangStatusPrefs", 1);
-		Run("send GameSoal keluar_app");
-		Assert.Equal(0, PlayerPrefs.GetInt("ulangStatusPrefs", -1));
-		Assert.True(Host.QuitRequested);
+		AssertQuitResetsReplayFlag("send GameSoal keluar_app");
 	}
 
 	[Fact]

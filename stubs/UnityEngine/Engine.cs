@@ -39,9 +39,7 @@ namespace UnityEngine
 		public static float deltaTime => Host.FrameStep;
 	}
 
-	public class YieldInstruction { }
-
-	public sealed class WaitForSeconds : YieldInstruction
+	public sealed class WaitForSeconds
 	{
 		internal readonly float seconds;
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }
@@ -147,19 +145,15 @@ namespace UnityEngine
 	{
 		static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
 		readonly byte[] bytes = new byte[0];
-		public readonly string url;
-		public string error;
 
 		public WWW(string url)
 		{
-			this.url = url;
 			try
 			{
 				using HttpResponseMessage response = client.GetAsync(url).GetAwaiter().GetResult();
 				if (response.IsSuccessStatusCode) bytes = response.Content.ReadAsByteArrayAsync().GetAwaiter().GetResult();
-				else error = ((int)response.StatusCode).ToString();
 			}
-			catch (Exception ex) { error = ex.Message; }
+			catch (Exception ex) { Debug.Log("WWW " + url + ": " + ex.Message); }
 		}
 
 		public bool isDone => true;

@@ -180,7 +180,7 @@ namespace UnityEngine
 
 		// Host-side: calls a method with no parameters by name, private ones too; an exception is
 		// logged and ends only this call, as in Unity.
-		public static object Call(object target, string method)
+		internal static object Call(object target, string method)
 		{
 			MethodInfo m = GetMethod(target.GetType(), method);
 			if (m == null) return null;
