@@ -65,15 +65,15 @@ public class Player
 		return true;
 	}
 
-	// NAME or NAME#N: the first or the N-th active object of that name.
-	public static GameObject Find(string spec)
+	// NAME or NAME#N: the first or the N-th (active) object of that name.
+	static GameObject Find(string spec, bool activeOnly = true)
 	{
 		string name = spec;
 		int n = 1;
 		int hash = spec.LastIndexOf('#');
 		if (hash > 0 && int.TryParse(spec.Substring(hash + 1), out int index)) { name = spec.Substring(0, hash); n = index; }
-		GameObject found = Host.SceneObjects().Where(o => o.name == name && o.activeInHierarchy).Skip(n - 1).FirstOrDefault();
-		if (found == null) Host.Out.WriteLine("No active object '" + spec + "'");
+		GameObject found = Host.SceneObjects().Where(o => o.name == name && (o.activeInHierarchy || !activeOnly)).Skip(n - 1).FirstOrDefault();
+		if (found == null) Host.Out.WriteLine("No " + (activeOnly ? "active " : "") + "object '" + spec + "'");
 		return found;
 	}
 
@@ -124,10 +124,8 @@ public class Player
 
 	void Show(string spec)
 	{
-		string name = spec.Contains('#') ? spec.Substring(0, spec.LastIndexOf('#')) : spec;
-		int n = spec.Contains('#') && int.TryParse(spec.Substring(spec.LastIndexOf('#') + 1), out int i) ? i : 1;
-		GameObject go = Host.SceneObjects().Where(o => o.name == name).Skip(n - 1).FirstOrDefault();
-		if (go == null) { Host.Out.WriteLine("No object '" + spec + "'"); return; }
+		GameObject go = Find(spec, false);
+		if (go == null) return;
 		Host.Out.WriteLine(go.name + ": active " + go.activeInHierarchy.ToString().ToLower() + ", children " + go.transform.childCount);
 		foreach (Component c in go.GetComponents())
 		{
