@@ -1,11 +1,8 @@
 // The example program that does the Unity player's part: it loads the scene `menu`, then reads one
 // command a line and runs one frame after each command that acts.
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -38,7 +35,8 @@ public class Player
 			case "quit":
 				return false;
 			case "send" when parts.Length >= 3:
-				Send(parts[1], parts[2].Split(' ', 2)[0], parts[2].Contains(' ') ? parts[2].Split(' ', 2)[1] : null);
+				string[] call = parts[2].Split(' ', 2);
+				Send(parts[1], call[0], call.Length > 1 ? call[1] : null);
 				Host.Frame();
 				break;
 			case "type" when parts.Length >= 2:
@@ -80,23 +78,7 @@ public class Player
 	void Send(string objectName, string method, string arg)
 	{
 		GameObject go = Find(objectName);
-		if (go == null) return;
-		bool called = false;
-		foreach (Component c in go.GetComponents().ToArray())
-		{
-			MethodInfo m = c.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-				.FirstOrDefault(x => x.Name == method && x.GetParameters().Length == (arg == null ? 0 : 1));
-			if (m == null) continue;
-			called = true;
-			object[] args = arg == null ? null : new[] { Convert.ChangeType(arg, m.GetParameters()[0].ParameterType, CultureInfo.InvariantCulture) };
-			try
-			{
-				object result = m.Invoke(c, args);
-				if (result is IEnumerator routine && c is MonoBehaviour mb) mb.StartCoroutine(routine);
-			}
-			catch (TargetInvocationException ex) { UnityEngine.Debug.LogException(ex.InnerException); }
-		}
-		if (!called) Host.Out.WriteLine("No method '" + method + "' on '" + objectName + "'");
+		if (go != null && !Host.Send(go, method, arg)) Host.Out.WriteLine("No method '" + method + "' on '" + objectName + "'");
 	}
 
 	void Type(string objectName, string text)

@@ -4,7 +4,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -120,13 +122,7 @@ namespace UnityEngine
 			{
 				if (e.frame >= FrameCount) continue;
 				events.Remove(e);
-				if (!e.animator || !e.animator.gameObject.activeInHierarchy) continue;
-				foreach (Component c in e.animator.gameObject.components.ToArray())
-				{
-					if (GetMethod(c.GetType(), e.method) == null) continue;
-					object result = Call(c, e.method);
-					if (result is IEnumerator routine && c is MonoBehaviour mb) StartCoroutine(mb, routine);
-				}
+				if (e.animator && e.animator.gameObject.activeInHierarchy) Send(e.animator.gameObject, e.method);
 			}
 
 			foreach (Object o in toDestroy.ToArray()) DestroyNow(o);
@@ -186,6 +182,28 @@ namespace UnityEngine
 			if (m == null) return null;
 			try { return m.Invoke(target, null); }
 			catch (TargetInvocationException ex) { Debug.LogException(ex.InnerException); return null; }
+		}
+
+		// What an animation event or a button does: calls the method on every component of the object
+		// that has it, with arg (when given) converted to its parameter's type; a method that returns
+		// IEnumerator is started as a coroutine. False when no component has it.
+		public static bool Send(GameObject go, string method, string arg = null)
+		{
+			bool called = false;
+			foreach (Component c in go.components.ToArray())
+			{
+				MethodInfo m = c.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+					.FirstOrDefault(x => x.Name == method && x.GetParameters().Length == (arg == null ? 0 : 1));
+				if (m == null) continue;
+				called = true;
+				object[] args = arg == null ? null : new[] { Convert.ChangeType(arg, m.GetParameters()[0].ParameterType, CultureInfo.InvariantCulture) };
+				try
+				{
+					if (m.Invoke(c, args) is IEnumerator routine && c is MonoBehaviour mb) StartCoroutine(mb, routine);
+				}
+				catch (TargetInvocationException ex) { Debug.LogException(ex.InnerException); }
+			}
+			return called;
 		}
 
 		static MethodInfo GetMethod(Type type, string method) =>
