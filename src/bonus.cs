@@ -442,7 +442,7 @@ public class bonus : MonoBehaviour {
 				if(soalLewat[i] == 0){
 					Debug.Log("soal yang lewat" + soalLewat[i]);
 					noSoal = i;
-					soalLanjut(i);
+					soalLanjut(i > 0 ? i : 5);
 					break;
 				}
 			}

@@ -55,6 +55,20 @@ public class BonusTests : Game
 	}
 
 	[Fact]
+	public void QuestionOneSkippedWhenOnlyItIsLeftComesBack()
+	{
+		StartBonus();
+		Run("send GameSoal PencetLewat 1", "wait 2.1");
+		for (int soal = 2; soal <= 5; soal++) Run("type inputBonus " + TopAnswer(soal), "send GameSoal submitJawaban", "wait 2.1");
+		Assert.Equal("soalBonus1_in_tr", Triggers("SoalBonus").Last());
+		Run("send GameSoal PencetLewat 1", "wait 2.1");
+		Assert.Equal("soalBonus1_in_tr", Triggers("SoalBonus").Last());
+		Run("type inputBonus " + TopAnswer(1), "send GameSoal submitJawaban");
+		Assert.Equal(TopAnswer(1).ToUpper(), Text("txtJawaban1"));
+		Assert.Equal("TrigerkeluarJawab", Triggers("inputjawabBonus").Last());
+	}
+
+	[Fact]
 	public void SixtySecondsWithAnswersMissingEndTheAnswering()
 	{
 		StartBonus();
