@@ -34,9 +34,8 @@ namespace UnityEngine
 		// Forgets the scene, prefabs, prefs and time: a fresh start of the player.
 		public static void Reset()
 		{
-			foreach (GameObject go in objects.ToArray()) MarkDestroyed(go);
-			coroutines = new List<Coroutine>();
-			scenes.Clear(); prefabs.Clear(); events.Clear(); toDestroy.Clear();
+			Unload();
+			scenes.Clear(); prefabs.Clear();
 			pendingScene = null; pendingKey = null; keyDown = null;
 			QuitRequested = false; SceneName = null; FrameCount = 0; Time = 0;
 			PlayerPrefs.DeleteAll();
@@ -67,12 +66,18 @@ namespace UnityEngine
 				Out.WriteLine("No scene named '" + name + "'; staying in '" + SceneName + "'");
 				return false;
 			}
-			foreach (GameObject go in objects.ToArray()) MarkDestroyed(go);
-			coroutines = new List<Coroutine>();
-			events.Clear(); toDestroy.Clear();
+			Unload();
 			SceneName = name;
 			build();
 			return true;
+		}
+
+		// Destroys the scene's objects and drops its coroutines, animation events and pending destroys.
+		static void Unload()
+		{
+			foreach (GameObject go in objects.ToArray()) MarkDestroyed(go);
+			coroutines = new List<Coroutine>();
+			events.Clear(); toDestroy.Clear();
 		}
 
 		internal static void RequestScene(string name) => pendingScene = name;
@@ -206,7 +211,7 @@ namespace UnityEngine
 			return called;
 		}
 
-		static MethodInfo GetMethod(Type type, string method) =>
+		internal static MethodInfo GetMethod(Type type, string method) =>
 			type.GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
 
 		internal static void QueueEvent(Animator animator, string method) => events.Add((animator, method, FrameCount));

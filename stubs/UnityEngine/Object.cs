@@ -140,7 +140,7 @@ namespace UnityEngine
 		// Starts the method of that name on this behaviour, private ones too, as Unity does.
 		public Coroutine StartCoroutine(string methodName)
 		{
-			MethodInfo m = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+			MethodInfo m = Host.GetMethod(GetType(), methodName);
 			if (m == null) { Debug.Log("Coroutine '" + methodName + "' couldn't be started"); return null; }
 			return StartCoroutine((IEnumerator)m.Invoke(this, null));
 		}
