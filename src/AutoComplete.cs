@@ -74,7 +74,7 @@ public class AutoComplete : MonoBehaviour {
 				"ngurah rai", "soekarno hatta", "polonia", "juanda", "adi sucipto", "ishwahyudi", "punggung", "dada", "kupu-kupu", "katak",
 				"batu", "bebas", "bodo", "kebaya", "ulos", "batik", "guntiang cino", "surjan", "kopi", "teh", "cokelat", "karet", "lada", "cengkeh",  	"berlian",	"intan",	"mutiara", "jamrud", "permata", 	"delima",
 				"bioskop", "pantai", "warnet", "restorant", "toilet", "uang", "keluarga", "liburan", "kekasih", "anak", "hadiah",
-				"cina", "jepang", "taiwan", "korea utara", "korea selatan", "mongolia", "bunga", "manusia", "tulisan ", "baca buku",
+				"cina", "jepang", "taiwan", "korea utara", "korea selatan", "mongolia", "bunga", "manusia", "tulisan", "baca buku",
 				"telpon", "dengerin musik", "seks", "pemuda", "mati", "serapah", "pocong", "langit", "demi tuhan", "perahu", "legenda", "dayang sumbi", "durhaka", "tangkuban",
 				"kepiting", "anjing laut", "pelikan","penyu", "bintang laut",	"singa laut",
 				"garpu", "sendok", "sumpit", "tusuk gigi", "kecap", "saos", "gula", "garam", "bumbu", "pupuk", "tepung",

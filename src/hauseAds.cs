@@ -106,11 +106,12 @@ public class hauseAds : MonoBehaviour {
 
     /// <summary>
     /// Returns the text after the first occurrence of index up to the next '|'. Example: data "A:
-    /// x|B: y", index "B: " gives "y". If index is absent, IndexOf gives -1 and the result starts
-    /// at index.Length - 1.
+    /// x|B: y", index "B: " gives "y". If index is absent, the result is empty.
     /// </summary>
     private string GetDataValue(string data, string index)
     {
+        if (!data.Contains(index))
+            return string.Empty;
         string value = data.Substring(data.IndexOf(index) + index.Length);
         if (value.Contains("|"))
             value = value.Remove(value.IndexOf("|"));

@@ -272,7 +272,7 @@ public class pertanyaan : MonoBehaviour {
 					"bioskop","pantai","warnet","restorant","rumah","toilet",
 					"uang","keluarga","liburan","kekasih","anak","hadiah",
 					"cina","taiwan","korea utara","korea selatan","mongolia",
-					"rumah","bunga","hewan","manusia","pemandangan","tulisan ",
+					"rumah","bunga","hewan","manusia","pemandangan","tulisan",
 					"tidur","belajar","baca buku","telpon","dengerin musik","seks",
 					"pemuda","mati","serapah","pocong","langit","demi tuhan",
 					"gunung","perahu","legenda","dayang sumbi","durhaka","tangkuban",
@@ -1005,8 +1005,8 @@ public class pertanyaan : MonoBehaviour {
 		case 107:
 			soal = "apa gaya anak kecil ketika diambil foto";
 			jawaban= new string[]{"tolak pinggang","jari di pipi",
-				"senyum","manyun","mulut menganga","topang dagu","serius"};
-			nilai= new int[]{31,23,18,9,7,3,27};
+				"senyum","manyun","mulut menganga","topang dagu"};
+			nilai= new int[]{31,23,18,9,7,3};
 			alternatif = new string[]{"tangan di pinggang","cemberut","menganga","tangan di dagu"};
 			break;
 		case 108:
@@ -1333,7 +1333,7 @@ public class pertanyaan : MonoBehaviour {
 		case 157:
 			soal = "Objek yang biasanya dijadikan lukisan?";
 			jawaban= new string[]{"rumah","bunga",
-				"hewan","manusia","pemandangan","tulisan "};
+				"hewan","manusia","pemandangan","tulisan"};
 			nilai= new int[]{32,21,19,11,9,8};
 			break;
 		case 158:

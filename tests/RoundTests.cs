@@ -7,6 +7,14 @@ public class RoundTests : Game
 	// Loads a round and waits for the host's lines, until the input and the timer have come in.
 	void StartRound(int babak) => Run("load babak" + babak + "indonesia", "wait 17");
 
+	// Loads the round until the question is drawn (one in 55 or 60 at each load), then waits as StartRound.
+	void StartRoundWith(int babak, string soal)
+	{
+		for (int i = 0; i < 3000 && (i == 0 || Text("txtSoal") != soal); i++) Run("load babak" + babak + "indonesia");
+		Assert.Equal(soal, Text("txtSoal"));
+		Run("wait 17");
+	}
+
 	void Answer(string text) => Run("type inputJawaban " + text, "send GameSoal lihatJawaban", "wait 11");
 
 	[Theory]
@@ -90,6 +98,33 @@ public class RoundTests : Game
 
 		Run("send Soal babakBonus");
 		Assert.Equal("bonusindonesia", Host.SceneName);
+	}
+
+	// Questions that listed one answer more than the round's slots: that answer is not on the
+	// board, so it is judged wrong and the input comes back.
+	[Theory]
+	[InlineData(2, 7, "APA GAYA ANAK KECIL KETIKA DIAMBIL FOTO", "serius")]
+	[InlineData(3, 6, "ANGGOTA TUBUH MANA YANG BISANYA SERING DIGOSOK", "muka")]
+	[InlineData(3, 6, "APA MAKANAN RINGAN YANG BIASANYA DIMAKAN ANAK2?", "chiki")]
+	public void AnAnswerWithNoSlotOnTheBoardIsWrong(int babak, int slotLuar, string soal, string jawaban)
+	{
+		StartRoundWith(babak, soal);
+		Answer(jawaban);
+		Assert.Equal("JAWABAN SALAH", Text("textSalahHabis"));
+		Assert.Equal("0", Text("txtSkor"));
+		Assert.True(Active("tutupJawaban" + slotLuar));
+		Run("wait 3");
+		Assert.Equal(2, Triggers("inputFolder").Count(t => t == "TrigerInputJawab"));
+	}
+
+	// Question 157's last answer is typed as the board shows it, without a trailing space.
+	[Fact]
+	public void TypedAnswerMatchesTheBoardAnswerOfQuestion157()
+	{
+		StartRoundWith(2, "OBJEK YANG BIASANYA DIJADIKAN LUKISAN?");
+		Answer("tulisan");
+		Assert.False(Active("tutupJawaban6"));
+		Assert.Equal(Text("txtNilai6"), Text("txtSkor"));
 	}
 
 	[Fact]
