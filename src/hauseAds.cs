@@ -130,7 +130,7 @@ public class hauseAds : MonoBehaviour {
         {
 
             Debug.Log("Loading from inside");
-            mySprite = Resources.Load(picturePathAndName1, typeof(Sprite)) as Sprite;
+            mySprite = Resources.Load<Sprite>(picturePathAndName1);
 
             renderer1.sprite = mySprite;
             boolIcon = true;

@@ -29,7 +29,7 @@ public class soal : MonoBehaviour {
 		animatorPetunjukRestart = restartGameObject.GetComponent<Animator> ();
 
 		GameObject gSoal = GameObject.Find("GameSoal");
-		pertanyaanScript = (pertanyaan)gSoal.GetComponent (typeof(pertanyaan));
+		pertanyaanScript = gSoal.GetComponent<pertanyaan> ();
 		idBabak = pertanyaanScript.idBabak;
 
 		applauseSounds = soundSoalGO.GetComponent<AudioSource>();
@@ -54,7 +54,7 @@ public class soal : MonoBehaviour {
 			txtSkor.text = PlayerPrefs.GetInt ("skorPrefs").ToString ();
 			animatorPetunjukRestart.SetTrigger ("TrigerInputBabak");
 			GameObject G2nd = GameObject.Find ("ads");
-			other = (GoogleAdsTwo)G2nd.GetComponent (typeof(GoogleAdsTwo));
+			other = G2nd.GetComponent<GoogleAdsTwo> ();
 		} else {
 			animatorPetunjukBabakLanjut.SetTrigger("TrigerInputBabak");
 	

@@ -86,9 +86,7 @@ namespace UnityEngine
 
 	public static class Resources
 	{
-		public static T Load<T>(string path) where T : Object => Load(path, typeof(T)) as T;
-		public static Object Load(string path, Type systemTypeInstance) =>
-			Host.prefabs.TryGetValue(path, out Object o) && systemTypeInstance.IsInstanceOfType(o) ? o : null;
+		public static T Load<T>(string path) where T : Object => Host.prefabs.TryGetValue(path, out Object o) ? o as T : null;
 	}
 
 	public class Animator : Behaviour

@@ -80,12 +80,6 @@ namespace UnityEngine
 			return null;
 		}
 
-		public Component GetComponent(Type type)
-		{
-			foreach (Component c in components) if (type.IsInstanceOfType(c)) return c;
-			return null;
-		}
-
 		// Host-side: every component, in the order they were added.
 		public IReadOnlyList<Component> GetComponents() => components;
 
@@ -102,7 +96,6 @@ namespace UnityEngine
 		public GameObject gameObject;
 		public Transform transform => gameObject.transform;
 		public T GetComponent<T>() where T : class => gameObject.GetComponent<T>();
-		public Component GetComponent(Type type) => gameObject.GetComponent(type);
 		internal Component Copy() => (Component)MemberwiseClone();
 	}
 
