@@ -10,9 +10,8 @@ public class AutoComplete : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		// Needs an object named "GameSoal" with a pertanyaan component in the scene. Without it,
-		// Start throws on the next line.
-		GameObject host = GameObject.Find ("GameSoal");
-		pertanyaanScript = host.GetComponent<pertanyaan> ();
+		// Start throws here.
+		pertanyaanScript = GameObject.Find ("GameSoal").GetComponent<pertanyaan> ();
 		// The round id is read only once, in Start. A later change to idBabak does not switch the
 		// word list for this component.
 		idPertanyaanWords = pertanyaanScript.idBabak;

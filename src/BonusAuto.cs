@@ -10,9 +10,8 @@ public class BonusAuto : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 		// Needs an object named "GameSoal" with a pertanyaan component in the scene. Without it,
-		// Start throws on the next line.
-		GameObject host = GameObject.Find ("GameSoal");
-		pertanyaanScript = host.GetComponent<pertanyaan> ();
+		// Start throws here.
+		pertanyaanScript = GameObject.Find ("GameSoal").GetComponent<pertanyaan> ();
 		// Fixed at 3 and never read again in this class. The word list below does not depend on
 		// it.
 		idPertanyaanWords = 3;

@@ -451,10 +451,9 @@ public class pertanyaan : MonoBehaviour {
 		animatorAudienceSorak = GameObject.Find("audience_GO").GetComponent<Animator>();
 
 
-		UnityEngine.UI.InputField input = inputGameobject.GetComponent<UnityEngine.UI.InputField>();
 		// onValueChange fires on every keystroke. The last value seen is the guess that
 		// lihatJawaban checks, and each call also refreshes the hints.
-		input.onValueChange.AddListener(SubmitJawaban);
+		ObjText.onValueChange.AddListener(SubmitJawaban);
 
 		statusMusic = PlayerPrefs.GetInt("music");
 

@@ -28,8 +28,7 @@ public class soal : MonoBehaviour {
 		animatorPetunjukBabakLanjut = petunjukBabakLanjut.GetComponent<Animator> ();
 		animatorPetunjukRestart = restartGameObject.GetComponent<Animator> ();
 
-		GameObject gSoal = GameObject.Find("GameSoal");
-		pertanyaanScript = gSoal.GetComponent<pertanyaan> ();
+		pertanyaanScript = GameObject.Find("GameSoal").GetComponent<pertanyaan> ();
 		idBabak = pertanyaanScript.idBabak;
 
 		applauseSounds = soundSoalGO.GetComponent<AudioSource>();
@@ -53,8 +52,7 @@ public class soal : MonoBehaviour {
 		if (idBabak == 3) {
 			txtSkor.text = PlayerPrefs.GetInt ("skorPrefs").ToString ();
 			animatorPetunjukRestart.SetTrigger ("TrigerInputBabak");
-			GameObject G2nd = GameObject.Find ("ads");
-			other = G2nd.GetComponent<GoogleAdsTwo> ();
+			other = GameObject.Find ("ads").GetComponent<GoogleAdsTwo> ();
 		} else {
 			animatorPetunjukBabakLanjut.SetTrigger("TrigerInputBabak");
 	

@@ -52,21 +52,18 @@ public class soundmanager : MonoBehaviour {
 		if (clickNum == 0) {
 			Debug.Log ("play"+clickNum);
 			gameObject.GetComponent<Image> ().sprite = onMusic;
-			AudioSource x= gameObject.GetComponent<AudioSource>();
-			x.Play();
+			gameObject.GetComponent<AudioSource>().Play();
 
 		} 
 		if (clickNum == 1) {
 			Debug.Log ("close"+clickNum);
 			gameObject.GetComponent<Image> ().sprite = offMusic;
-			AudioSource x= gameObject.GetComponent<AudioSource>();
-			x.Stop();
+			gameObject.GetComponent<AudioSource>().Stop();
 
 			}
 		// Saved on every press so later scenes pick up the new state in their Start.
 		PlayerPrefs.SetInt("music",clickNum);
-		int y = PlayerPrefs.GetInt ("music");
-		Debug.Log ("simpan "+y);
+		Debug.Log ("simpan "+PlayerPrefs.GetInt ("music"));
 
 	}
 }

@@ -74,9 +74,6 @@ public class timer : MonoBehaviour {
 	void Update () {
 
 
-		string newLine = System.Environment.NewLine;
-		GameObject GScript = GameObject.Find("GameSoal");
-
 
 		// Set true only by tundaTimerAktif, one second after it starts, and false by inaktifTimer.
 		if (timerIsActive == true) 
@@ -140,7 +137,7 @@ public class timer : MonoBehaviour {
 
 				//kesempatan salah jawab menjadi berkurang
 				Debug.Log ("waktuHabis");
-				bScript = GScript.GetComponent<pertanyaan>();
+				bScript = GameObject.Find("GameSoal").GetComponent<pertanyaan>();
 				// One chance is lost per timeout; at zero or below, kesempatanBenar is zeroed so
 				// belumJawab ends the round instead of reopening the input.
 				bScript.kesempatanSalah = bScript.kesempatanSalah - 1;

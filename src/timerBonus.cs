@@ -72,8 +72,6 @@ public class timerBonus : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-		string newLine = System.Environment.NewLine;
-
 
 		if (timerIsActiveBonus == true) 
 		{

@@ -96,8 +96,7 @@ public class typetext : MonoBehaviour {
 		animatorTimer = TimerGameobject.GetComponent<Animator> ();
 		animatorSoalGO = GameObject.Find ("Soal").GetComponent<Animator>();
 
-		GameObject G = GameObject.Find("GameSoal");
-		pertanyaanScript= G.GetComponent<pertanyaan>();
+		pertanyaanScript= GameObject.Find("GameSoal").GetComponent<pertanyaan>();
 		idBabakBaru = pertanyaanScript.idBabak.ToString ();
 
 		txt = GameObject.Find ("TextPetunjuk1").GetComponent<Text> ();
