@@ -27,7 +27,7 @@ public class bonus : MonoBehaviour {
 	public Text textSoalPilihan1, textSoalPilihan2, textSoalPilihan3, textSoalPilihan4, textSoalPilihan5;
 	string strJawaban1 = string.Empty, strJawaban2 = string.Empty, strJawaban3 = string.Empty, strJawaban4 = string.Empty, strJawaban5 = string.Empty;
 	public Text txtJawaban1, txtJawaban2, txtJawaban3, txtJawaban4, txtJawaban5;
-	int strNilai1, strNilai2, strNilai3, strNilai4, strNilai5 ;
+	int intNilai1, intNilai2, intNilai3, intNilai4, intNilai5 ;
 	public Text txtNilai1, txtNilai2, txtNilai3, txtNilai4, txtNilai5;
 	public Text  soal1PnlAkhir, jawab1PnlAkhir, skor1PnlAkhir, soal2PnlAkhir, jawab2PnlAkhir, skor2PnlAkhir, soal3PnlAkhir, jawab3PnlAkhir, skor3PnlAkhir, soal4PnlAkhir, jawab4PnlAkhir, skor4PnlAkhir, soal5PnlAkhir, jawab5PnlAkhir, skor5PnlAkhir ;
 	public Text txtCekWaktuHabis;
@@ -423,12 +423,12 @@ public class bonus : MonoBehaviour {
 	/// </summary>
 	public void cekLanjutUlang()
 	{
-		int a = Array.FindIndex(soalLewat, item => item == 0);
-		Debug.Log("cek terjawab" + a);
+		int indekBelumDijawab = Array.FindIndex(soalLewat, item => item == 0);
+		Debug.Log("cek terjawab" + indekBelumDijawab);
 		// When every question is answered, this ends the answering phase: the host shows
 		// strSelesaiJawab, the timer is stopped, and the input panel slides out. It does not start
 		// scoring; cekJawaban does that.
-		if(a == -1){//sudah mentok soalnya dan semua terjawab//
+		if(indekBelumDijawab == -1){//sudah mentok soalnya dan semua terjawab//
 			typetextBonusScript.strHabisWaktu = strSelesaiJawab;
 			timerBonusScript.timerIsActiveBonus = false;
 			inputAnim.SetTrigger("TrigerkeluarJawab");
@@ -659,15 +659,15 @@ public class bonus : MonoBehaviour {
 				Debug.Log("skor jawaban 1 " + skorPilihan1[indek] );
 				// jawabanPilihan1 and skorPilihan1 are filled together from the same question in
 				// inisiasi(), so an index into one is valid for the other.
-				strNilai1 = skorPilihan1[indek] ;
-				txtNilai1.text = strNilai1.ToString();
+				intNilai1 = skorPilihan1[indek] ;
+				txtNilai1.text = intNilai1.ToString();
 				txtNilai1.color = Color.white;
 				txtJawaban1.color = Color.white;
 				// The prize for this round and the saved bank grow by the same amount. Update()
 				// writes saldoBank to PlayerPrefs on the next frame, so the gain is kept even if
 				// the reveal is cut short.
-				intHadiah = intHadiah + strNilai1 ;
-				saldoBank = saldoBank + strNilai1 ;
+				intHadiah = intHadiah + intNilai1 ;
+				saldoBank = saldoBank + intNilai1 ;
 				txtHadiahAtas.text = intHadiah.ToString();
 				txtHadiahPanel.text = intHadiah.ToString();
 				txtBankAtas.text = saldoBank.ToString();
@@ -685,8 +685,8 @@ public class bonus : MonoBehaviour {
 				// An empty or unmatched answer takes this branch. A skipped question reaches it
 				// too, since its stored answer stays empty.
 				petunjukJawabanSalah1_GO.SetActive(true);
-				strNilai1 = 0;
-				txtNilai1.text = strNilai1.ToString();
+				intNilai1 = 0;
+				txtNilai1.text = intNilai1.ToString();
 				txtNilai1.color = Color.white;
 				txtJawaban1.color = Color.white;
 				intHadiah = intHadiah;
@@ -706,12 +706,12 @@ public class bonus : MonoBehaviour {
 			int indek2 = Array.IndexOf(jawabanPilihan2, strJawaban2.ToLower());
 			if (indek2 != -1)
 			{
-				strNilai2 = skorPilihan2[indek2] ;
-				txtNilai2.text = strNilai2.ToString();
+				intNilai2 = skorPilihan2[indek2] ;
+				txtNilai2.text = intNilai2.ToString();
 				txtNilai2.color = Color.white;
 				txtJawaban2.color = Color.white;
-				intHadiah = intHadiah + strNilai2 ;
-				saldoBank = saldoBank + strNilai2 ;
+				intHadiah = intHadiah + intNilai2 ;
+				saldoBank = saldoBank + intNilai2 ;
 				txtHadiahAtas.text = intHadiah.ToString();
 				txtHadiahPanel.text = intHadiah.ToString();
 				txtBankAtas.text = saldoBank.ToString();
@@ -727,8 +727,8 @@ public class bonus : MonoBehaviour {
 			}
 			else{
 				petunjukJawabanSalah2_GO.SetActive(true);
-				strNilai2 = 0;
-				txtNilai2.text = strNilai2.ToString();
+				intNilai2 = 0;
+				txtNilai2.text = intNilai2.ToString();
 				txtNilai2.color = Color.white;
 				txtJawaban2.color = Color.white;
 				intHadiah = intHadiah;
@@ -748,12 +748,12 @@ public class bonus : MonoBehaviour {
 			int indek3 = Array.IndexOf(jawabanPilihan3, strJawaban3.ToLower());
 			if (indek3 != -1)
 			{
-				strNilai3 = skorPilihan3[indek3] ;
-				txtNilai3.text = strNilai3.ToString();
+				intNilai3 = skorPilihan3[indek3] ;
+				txtNilai3.text = intNilai3.ToString();
 				txtNilai3.color = Color.white;
 				txtJawaban3.color = Color.white;
-				intHadiah = intHadiah + strNilai3 ;
-				saldoBank = saldoBank + strNilai3 ;
+				intHadiah = intHadiah + intNilai3 ;
+				saldoBank = saldoBank + intNilai3 ;
 				txtHadiahAtas.text = intHadiah.ToString();
 				txtHadiahPanel.text = intHadiah.ToString();
 				txtBankAtas.text = saldoBank.ToString();
@@ -769,8 +769,8 @@ public class bonus : MonoBehaviour {
 			}
 			else{
 				petunjukJawabanSalah3_GO.SetActive(true);
-				strNilai3 = 0;
-				txtNilai3.text = strNilai3.ToString();
+				intNilai3 = 0;
+				txtNilai3.text = intNilai3.ToString();
 				txtNilai3.color = Color.white;
 				txtJawaban3.color = Color.white;
 				intHadiah = intHadiah;
@@ -790,12 +790,12 @@ public class bonus : MonoBehaviour {
 			int indek4 = Array.IndexOf(jawabanPilihan4, strJawaban4.ToLower());
 			if (indek4 != -1)
 			{
-				strNilai4 = skorPilihan4[indek4] ;
-				txtNilai4.text = strNilai4.ToString();
+				intNilai4 = skorPilihan4[indek4] ;
+				txtNilai4.text = intNilai4.ToString();
 				txtNilai4.color = Color.white;
 				txtJawaban4.color = Color.white;
-				intHadiah = intHadiah + strNilai4 ;
-				saldoBank = saldoBank + strNilai4 ;
+				intHadiah = intHadiah + intNilai4 ;
+				saldoBank = saldoBank + intNilai4 ;
 				txtHadiahAtas.text = intHadiah.ToString();
 				txtHadiahPanel.text = intHadiah.ToString();
 				txtBankAtas.text = saldoBank.ToString();
@@ -811,8 +811,8 @@ public class bonus : MonoBehaviour {
 			}
 			else{
 				petunjukJawabanSalah4_GO.SetActive(true);
-				strNilai4 = 0;
-				txtNilai4.text = strNilai4.ToString();
+				intNilai4 = 0;
+				txtNilai4.text = intNilai4.ToString();
 				txtNilai4.color = Color.white;
 				txtJawaban4.color = Color.white;
 				intHadiah = intHadiah;
@@ -832,12 +832,12 @@ public class bonus : MonoBehaviour {
 			int indek5 = Array.IndexOf(jawabanPilihan5, strJawaban5.ToLower());
 			if (indek5 != -1)
 			{
-				strNilai5 = skorPilihan5[indek5] ;
-				txtNilai5.text = strNilai5.ToString();
+				intNilai5 = skorPilihan5[indek5] ;
+				txtNilai5.text = intNilai5.ToString();
 				txtNilai5.color = Color.white;
 				txtJawaban5.color = Color.white;
-				intHadiah = intHadiah + strNilai5 ;
-				saldoBank = saldoBank + strNilai5 ;
+				intHadiah = intHadiah + intNilai5 ;
+				saldoBank = saldoBank + intNilai5 ;
 				txtHadiahAtas.text = intHadiah.ToString();
 				txtHadiahPanel.text = intHadiah.ToString();
 				txtBankAtas.text = saldoBank.ToString();
@@ -853,8 +853,8 @@ public class bonus : MonoBehaviour {
 			} 
 			else{
 				petunjukJawabanSalah5_GO.SetActive(true);
-				strNilai5 = 0;
-				txtNilai5.text = strNilai5.ToString();
+				intNilai5 = 0;
+				txtNilai5.text = intNilai5.ToString();
 				txtNilai5.color = Color.white;
 				txtJawaban5.color = Color.white;
 				intHadiah = intHadiah;

@@ -105,14 +105,14 @@ public class hauseAds : MonoBehaviour {
 
 
     /// <summary>
-    /// Returns the text after the first occurrence of index up to the next '|'. Example: data "A:
-    /// x|B: y", index "B: " gives "y". If index is absent, the result is empty.
+    /// Returns the text after the first occurrence of label up to the next '|'. Example: data "A:
+    /// x|B: y", label "B: " gives "y". If label is absent, the result is empty.
     /// </summary>
-    private string GetDataValue(string data, string index)
+    private string GetDataValue(string data, string label)
     {
-        if (!data.Contains(index))
+        if (!data.Contains(label))
             return string.Empty;
-        string value = data.Substring(data.IndexOf(index) + index.Length);
+        string value = data.Substring(data.IndexOf(label) + label.Length);
         if (value.Contains("|"))
             value = value.Remove(value.IndexOf("|"));
         return value;

@@ -39,7 +39,7 @@ public class menu : MonoBehaviour
     Text txtDescKeluar;
     Text txtBtnYesKeluar;
     Text txtBtnYesRate;
-    Animator settingAnim;
+    Animator helpAnim;
     Animator creditAnim;
     Animator pnlKeluarAnim;
 
@@ -61,8 +61,7 @@ public class menu : MonoBehaviour
         // Every GameObject.Find here needs the named object active in the scene at Start; a
         // missing or inactive one makes GetComponent throw.
         AnimatorSetting = GameObject.Find("pnlSetting").GetComponent<Animator>();
-        // Despite its name this animator drives the help panel; helpOpen and helpClose use it.
-        settingAnim = GameObject.Find("pnlHelp").GetComponent<Animator>();
+        helpAnim = GameObject.Find("pnlHelp").GetComponent<Animator>();
         pnlKeluarAnim = GameObject.Find("pnlKeluar").GetComponent<Animator>();
         creditAnim = GameObject.Find("credit").GetComponent<Animator>();
 
@@ -213,13 +212,13 @@ public class menu : MonoBehaviour
 
     public void helpOpen()
     {
-        settingAnim.SetTrigger("setting_in_tr");
+        helpAnim.SetTrigger("setting_in_tr");
 
     }
 
     public void helpClose()
     {
-        settingAnim.SetTrigger("setting_out_tr");
+        helpAnim.SetTrigger("setting_out_tr");
 
     }
 

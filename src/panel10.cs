@@ -26,8 +26,8 @@ public class panel10 : MonoBehaviour
 
     public string[] selStrings = { "BAWA OBOR", "TINGGAL OBOR" };
 
-    int cek1;
-    int cek2;
+    int cekLilin;
+    int cekObor;
     // Use this for initialization
     void Start()
     {
@@ -45,7 +45,7 @@ public class panel10 : MonoBehaviour
 		// The same text is written to the start and end panels so both show the entered number.
 		txtJmlLilindeskripsi10awal.text = " pasangan yang akan kita miliki dalam hidup sampai akhirnya menikah adalah "+lilin;
 		txtJmlLilindeskripsi10akhir.text = " pasangan yang akan kita miliki dalam hidup sampai akhirnya menikah adalah "+lilin;
-		cek1 = 1;
+		cekLilin = 1;
 	}
 
     public void btnObor(string obor)
@@ -57,14 +57,14 @@ public class panel10 : MonoBehaviour
             imgObor.GetComponent<SpriteRenderer>().sprite = bawaObor;
             deskripsi10awal.text = "Sa'at kita menemukan yang lebih baik , apa kita akan kembali ke kesempatan itu ? Kamu ambil Obornya berarti Kamu SERAKAH !";
             deskripsi10akhir.text = "Sa'at kita menemukan yang lebih baik , apa kita akan kembali ke kesempatan itu ? Kamu ambil Obornya berarti Kamu SERAKAH !";
-            cek2 = 1;
+            cekObor = 1;
         }
         else
         {
             imgObor.GetComponent<SpriteRenderer>().sprite = tinggalObor;
             deskripsi10awal.text = "Sa'at kita menemukan yang lebih baik , apa kita akan kembali ke kesempatan itu ? Kamu tidak ambil Obornya berarti Kamu TIDAK SERAKAH!";
             deskripsi10akhir.text = "Sa'at kita menemukan yang lebih baik , apa kita akan kembali ke kesempatan itu ? Kamu tidak ambil Obornya berarti Kamu TIDAK SERAKAH!";
-            cek2 = 1;
+            cekObor = 1;
         }
 
     }
@@ -72,11 +72,11 @@ public class panel10 : MonoBehaviour
     public void lihatjawaban()
     {
         // Both flags are reset after starting, so another reveal needs both inputs again.
-        if (cek1 == 1 & cek2 == 1)
+        if (cekLilin == 1 & cekObor == 1)
         {
             StartCoroutine(WaitJawaban());
-            cek1 = 0;
-            cek2 = 0;
+            cekLilin = 0;
+            cekObor = 0;
         }
         else
         {

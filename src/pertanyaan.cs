@@ -1929,14 +1929,14 @@ public class pertanyaan : MonoBehaviour {
 		{
 			Debug.Log("tidak ada");
 			// The platform newline splits the result message into two lines.
-			string ganjang = System.Environment.NewLine;
+			string barisBaru = System.Environment.NewLine;
 			kesempatanSalah = kesempatanSalah-1;
 			Debug.Log("kesempatan "+kesempatanSalah);
 			// While chances remain, the message tells how many are left. At zero, the message says
 			// they are used up.
 			if(kesempatanSalah > 0)
 			{
-				txtpetunjukHasilJawaban.text = "Jawaban SALAH,"+ganjang+" Anda Punya "+kesempatanSalah+" Kesempatan Lagi";
+				txtpetunjukHasilJawaban.text = "Jawaban SALAH,"+barisBaru+" Anda Punya "+kesempatanSalah+" Kesempatan Lagi";
 				if(statusMusic == 0)
 				{
 					jwb_salah.Play();
@@ -1948,7 +1948,7 @@ public class pertanyaan : MonoBehaviour {
 				}
 			}else
 			{
-				txtpetunjukHasilJawaban.text = "Jawaban SALAH, "+kesempatanSalah+" Kesempatan, "+ganjang+" Kesempatan Anda Habis";
+				txtpetunjukHasilJawaban.text = "Jawaban SALAH, "+kesempatanSalah+" Kesempatan, "+barisBaru+" Kesempatan Anda Habis";
 
 				// Running out of wrong chances forces kesempatanBenar to 0, so the round ends
 				// after the result is shown.

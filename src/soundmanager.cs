@@ -6,7 +6,7 @@ using UnityEngine.UI;
 /// </summary>
 public class soundmanager : MonoBehaviour {
 	AudioClip clip1;
-	int clickNum=0;
+	int statusMusic=0;
 
 	public Button btnImgMusic;
 	public Sprite onMusic;
@@ -20,11 +20,11 @@ public class soundmanager : MonoBehaviour {
 
 		// A missing key reads as 0, so music starts on by default; writing it back makes the key
 		// exist.
-		clickNum = PlayerPrefs.GetInt("music");
-		PlayerPrefs.SetInt("music",clickNum);
-		Debug.Log (""+clickNum);
+		statusMusic = PlayerPrefs.GetInt("music");
+		PlayerPrefs.SetInt("music",statusMusic);
+		Debug.Log (""+statusMusic);
 
-		if (clickNum == 0) {
+		if (statusMusic == 0) {
 			gameObject.GetComponent<Image> ().sprite = onMusic;
 			gameObject.GetComponent<AudioSource>().Play();
 		} else {
@@ -42,27 +42,27 @@ public class soundmanager : MonoBehaviour {
 	{
 	
 		// Cycles 0 -> 1 -> 0, so the value stays in {0, 1}.
-		clickNum++;
-		if(clickNum==2)
+		statusMusic++;
+		if(statusMusic==2)
 		{
-			clickNum=0;
+			statusMusic=0;
 
 		}
-		Debug.Log (clickNum);
-		if (clickNum == 0) {
-			Debug.Log ("play"+clickNum);
+		Debug.Log (statusMusic);
+		if (statusMusic == 0) {
+			Debug.Log ("play"+statusMusic);
 			gameObject.GetComponent<Image> ().sprite = onMusic;
 			gameObject.GetComponent<AudioSource>().Play();
 
 		} 
-		if (clickNum == 1) {
-			Debug.Log ("close"+clickNum);
+		if (statusMusic == 1) {
+			Debug.Log ("close"+statusMusic);
 			gameObject.GetComponent<Image> ().sprite = offMusic;
 			gameObject.GetComponent<AudioSource>().Stop();
 
 			}
 		// Saved on every press so later scenes pick up the new state in their Start.
-		PlayerPrefs.SetInt("music",clickNum);
+		PlayerPrefs.SetInt("music",statusMusic);
 		Debug.Log ("simpan "+PlayerPrefs.GetInt ("music"));
 
 	}
