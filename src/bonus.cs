@@ -689,7 +689,6 @@ public class bonus : MonoBehaviour {
 				txtNilai1.text = intNilai1.ToString();
 				txtNilai1.color = Color.white;
 				txtJawaban1.color = Color.white;
-				intHadiah = intHadiah;
 				txtHadiahAtas.text = intHadiah.ToString();
 				txtHadiahPanel.text = intHadiah.ToString();
 				if(statusMusic == 0){
@@ -731,7 +730,6 @@ public class bonus : MonoBehaviour {
 				txtNilai2.text = intNilai2.ToString();
 				txtNilai2.color = Color.white;
 				txtJawaban2.color = Color.white;
-				intHadiah = intHadiah;
 				txtHadiahAtas.text = intHadiah.ToString();
 				txtHadiahPanel.text = intHadiah.ToString();
 				if(statusMusic == 0){
@@ -773,7 +771,6 @@ public class bonus : MonoBehaviour {
 				txtNilai3.text = intNilai3.ToString();
 				txtNilai3.color = Color.white;
 				txtJawaban3.color = Color.white;
-				intHadiah = intHadiah;
 				txtHadiahAtas.text = intHadiah.ToString();
 				txtHadiahPanel.text = intHadiah.ToString();
 				if(statusMusic == 0){
@@ -815,7 +812,6 @@ public class bonus : MonoBehaviour {
 				txtNilai4.text = intNilai4.ToString();
 				txtNilai4.color = Color.white;
 				txtJawaban4.color = Color.white;
-				intHadiah = intHadiah;
 				txtHadiahAtas.text = intHadiah.ToString();
 				txtHadiahPanel.text = intHadiah.ToString();
 				if(statusMusic == 0){
@@ -857,7 +853,6 @@ public class bonus : MonoBehaviour {
 				txtNilai5.text = intNilai5.ToString();
 				txtNilai5.color = Color.white;
 				txtJawaban5.color = Color.white;
-				intHadiah = intHadiah;
 				txtHadiahAtas.text = intHadiah.ToString();
 				txtHadiahPanel.text = intHadiah.ToString();
 				if(statusMusic == 0){

@@ -373,7 +373,7 @@ public class pertanyaan : MonoBehaviour {
 				skor = 0;
 			}else
 			{
-				skor = skor = PlayerPrefs.GetInt("skorPrefs");
+				skor = PlayerPrefs.GetInt("skorPrefs");
 			}
 		}else
 		{
