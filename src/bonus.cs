@@ -552,8 +552,7 @@ public class bonus : MonoBehaviour {
 	{
 		yield return new WaitForSeconds(2);
 		pertanyaanAnim.SetTrigger("tanya_1_in");
-		Image imageJawaban = jawaban1GO.GetComponent<Image>();
-		imageJawaban.color = Color.green;
+		jawaban1GO.GetComponent<Image>().color = Color.green;
 		// ieHasilJawaban reads this field after its three-second wait. Another coroutine changing
 		// noSoal during that wait would score a different question.
 		noSoal = 1 ;
@@ -571,8 +570,7 @@ public class bonus : MonoBehaviour {
 		pertanyaanAnim.SetTrigger("tanya_1_out");
 		yield return new WaitForSeconds(2);
 		pertanyaanAnim.SetTrigger("tanya_2_in");
-		Image imageJawaban = jawaban2GO.GetComponent<Image>();
-		imageJawaban.color = Color.green;
+		jawaban2GO.GetComponent<Image>().color = Color.green;
 		noSoal = 2 ;
 		StartCoroutine("ieHasilJawaban");
 	}
@@ -583,8 +581,7 @@ public class bonus : MonoBehaviour {
 		pertanyaanAnim.SetTrigger("tanya_2_out");
 		yield return new WaitForSeconds(2);
 		pertanyaanAnim.SetTrigger("tanya_3_in");
-		Image imageJawaban = jawaban3GO.GetComponent<Image>();
-		imageJawaban.color = Color.green;
+		jawaban3GO.GetComponent<Image>().color = Color.green;
 		noSoal = 3 ;
 		StartCoroutine("ieHasilJawaban");
 	}
@@ -595,8 +592,7 @@ public class bonus : MonoBehaviour {
 		pertanyaanAnim.SetTrigger("tanya_3_out");
 		yield return new WaitForSeconds(2);
 		pertanyaanAnim.SetTrigger("tanya_4_in");
-		Image imageJawaban = jawaban4GO.GetComponent<Image>();
-		imageJawaban.color = Color.green;
+		jawaban4GO.GetComponent<Image>().color = Color.green;
 		noSoal = 4 ;
 		StartCoroutine("ieHasilJawaban");
 	}
@@ -607,8 +603,7 @@ public class bonus : MonoBehaviour {
 		pertanyaanAnim.SetTrigger("tanya_4_out");
 		yield return new WaitForSeconds(2);
 		pertanyaanAnim.SetTrigger("tanya_5_in");
-		Image imageJawaban = jawaban5GO.GetComponent<Image>();
-		imageJawaban.color = Color.green;
+		jawaban5GO.GetComponent<Image>().color = Color.green;
 		noSoal = 5 ;
 		StartCoroutine("ieHasilJawaban");
 	}

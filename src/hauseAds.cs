@@ -158,8 +158,7 @@ public class hauseAds : MonoBehaviour {
         WWW www = new WWW(url);
         yield return www;
         www.LoadImageIntoTexture(texture);
-        Sprite image = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(.5f, .5f));
-        renderer1.sprite = image;
+        renderer1.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(.5f, .5f));
 
     }
 
@@ -169,8 +168,7 @@ public class hauseAds : MonoBehaviour {
         WWW www = new WWW(url);
         yield return www;
         www.LoadImageIntoTexture(texture);
-        Sprite image = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(.5f, .5f));
-        renderer2.sprite = image;
+        renderer2.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(.5f, .5f));
 
     }
 
@@ -180,8 +178,7 @@ public class hauseAds : MonoBehaviour {
         WWW www = new WWW(url);
         yield return www;
         www.LoadImageIntoTexture(texture);
-        Sprite image = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(.5f, .5f));
-        renderer3.sprite = image;
+        renderer3.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(.5f, .5f));
 
     }
 
